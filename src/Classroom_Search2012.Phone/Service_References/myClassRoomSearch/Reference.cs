@@ -1,4 +1,766 @@
 namespace 自习啦.myClassRoomSearch {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://classroom.example/", ConfigurationName="myClassRoomSearch.ClassroomSerchSoap")]
+    public interface ClassroomSerchSoap {
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://classroom.example/GetNumberOfSearch", ReplyAction="*")]
+        System.IAsyncResult BeginGetNumberOfSearch(自习啦.myClassRoomSearch.GetNumberOfSearchRequest request, System.AsyncCallback callback, object asyncState);
+        
+        自习啦.myClassRoomSearch.GetNumberOfSearchResponse EndGetNumberOfSearch(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://classroom.example/SearchUnusedClassRoomName", ReplyAction="*")]
+        System.IAsyncResult BeginSearchUnusedClassRoomName(自习啦.myClassRoomSearch.SearchUnusedClassRoomNameRequest request, System.AsyncCallback callback, object asyncState);
+        
+        自习啦.myClassRoomSearch.SearchUnusedClassRoomNameResponse EndSearchUnusedClassRoomName(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://classroom.example/SearchUsingClassRoomName", ReplyAction="*")]
+        System.IAsyncResult BeginSearchUsingClassRoomName(自习啦.myClassRoomSearch.SearchUsingClassRoomNameRequest request, System.AsyncCallback callback, object asyncState);
+        
+        自习啦.myClassRoomSearch.SearchUsingClassRoomNameResponse EndSearchUsingClassRoomName(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://classroom.example/SearchIdleTimeOfaClassRoom", ReplyAction="*")]
+        System.IAsyncResult BeginSearchIdleTimeOfaClassRoom(自习啦.myClassRoomSearch.SearchIdleTimeOfaClassRoomRequest request, System.AsyncCallback callback, object asyncState);
+        
+        自习啦.myClassRoomSearch.SearchIdleTimeOfaClassRoomResponse EndSearchIdleTimeOfaClassRoom(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://classroom.example/ClassRoomList", ReplyAction="*")]
+        System.IAsyncResult BeginClassRoomList(自习啦.myClassRoomSearch.ClassRoomListRequest request, System.AsyncCallback callback, object asyncState);
+        
+        自习啦.myClassRoomSearch.ClassRoomListResponse EndClassRoomList(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://classroom.example/GetNewAppVersion", ReplyAction="*")]
+        System.IAsyncResult BeginGetNewAppVersion(自习啦.myClassRoomSearch.GetNewAppVersionRequest request, System.AsyncCallback callback, object asyncState);
+        
+        自习啦.myClassRoomSearch.GetNewAppVersionResponse EndGetNewAppVersion(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://classroom.example/A版权信息", ReplyAction="*")]
+        System.IAsyncResult BeginA版权信息(自习啦.myClassRoomSearch.A版权信息Request request, System.AsyncCallback callback, object asyncState);
+        
+        自习啦.myClassRoomSearch.A版权信息Response EndA版权信息(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://classroom.example/LDAP_LOGIN", ReplyAction="*")]
+        System.IAsyncResult BeginLDAP_LOGIN(自习啦.myClassRoomSearch.LDAP_LOGINRequest request, System.AsyncCallback callback, object asyncState);
+        
+        自习啦.myClassRoomSearch.LDAP_LOGINResponse EndLDAP_LOGIN(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://classroom.example/LDAP_LOGOUT", ReplyAction="*")]
+        System.IAsyncResult BeginLDAP_LOGOUT(自习啦.myClassRoomSearch.LDAP_LOGOUTRequest request, System.AsyncCallback callback, object asyncState);
+        
+        自习啦.myClassRoomSearch.LDAP_LOGOUTResponse EndLDAP_LOGOUT(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://classroom.example/LDAP_RunningTest", ReplyAction="*")]
+        System.IAsyncResult BeginLDAP_RunningTest(自习啦.myClassRoomSearch.LDAP_RunningTestRequest request, System.AsyncCallback callback, object asyncState);
+        
+        自习啦.myClassRoomSearch.LDAP_RunningTestResponse EndLDAP_RunningTest(System.IAsyncResult result);
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetNumberOfSearchRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetNumberOfSearch", Namespace="http://classroom.example/", Order=0)]
+        public 自习啦.myClassRoomSearch.GetNumberOfSearchRequestBody Body;
+        
+        public GetNumberOfSearchRequest() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://classroom.example/")]
+    public partial class GetNumberOfSearchRequestBody {
+        
+        public GetNumberOfSearchRequestBody() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetNumberOfSearchResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetNumberOfSearchResponse", Namespace="http://classroom.example/", Order=0)]
+        public 自习啦.myClassRoomSearch.GetNumberOfSearchResponseBody Body;
+        
+        public GetNumberOfSearchResponse() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://classroom.example/")]
+    public partial class GetNumberOfSearchResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string GetNumberOfSearchResult;
+        
+        public GetNumberOfSearchResponseBody() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SearchUnusedClassRoomNameRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SearchUnusedClassRoomName", Namespace="http://classroom.example/", Order=0)]
+        public 自习啦.myClassRoomSearch.SearchUnusedClassRoomNameRequestBody Body;
+        
+        public SearchUnusedClassRoomNameRequest() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://classroom.example/")]
+    public partial class SearchUnusedClassRoomNameRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string time;
+        
+        public SearchUnusedClassRoomNameRequestBody() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SearchUnusedClassRoomNameResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SearchUnusedClassRoomNameResponse", Namespace="http://classroom.example/", Order=0)]
+        public 自习啦.myClassRoomSearch.SearchUnusedClassRoomNameResponseBody Body;
+        
+        public SearchUnusedClassRoomNameResponse() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://classroom.example/")]
+    public partial class SearchUnusedClassRoomNameResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string SearchUnusedClassRoomNameResult;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string UsageStatistics;
+        
+        public SearchUnusedClassRoomNameResponseBody() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SearchUsingClassRoomNameRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SearchUsingClassRoomName", Namespace="http://classroom.example/", Order=0)]
+        public 自习啦.myClassRoomSearch.SearchUsingClassRoomNameRequestBody Body;
+        
+        public SearchUsingClassRoomNameRequest() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://classroom.example/")]
+    public partial class SearchUsingClassRoomNameRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string time;
+        
+        public SearchUsingClassRoomNameRequestBody() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SearchUsingClassRoomNameResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SearchUsingClassRoomNameResponse", Namespace="http://classroom.example/", Order=0)]
+        public 自习啦.myClassRoomSearch.SearchUsingClassRoomNameResponseBody Body;
+        
+        public SearchUsingClassRoomNameResponse() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://classroom.example/")]
+    public partial class SearchUsingClassRoomNameResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string SearchUsingClassRoomNameResult;
+        
+        public SearchUsingClassRoomNameResponseBody() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SearchIdleTimeOfaClassRoomRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SearchIdleTimeOfaClassRoom", Namespace="http://classroom.example/", Order=0)]
+        public 自习啦.myClassRoomSearch.SearchIdleTimeOfaClassRoomRequestBody Body;
+        
+        public SearchIdleTimeOfaClassRoomRequest() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://classroom.example/")]
+    public partial class SearchIdleTimeOfaClassRoomRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string ClassRoomName;
+        
+        public SearchIdleTimeOfaClassRoomRequestBody() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SearchIdleTimeOfaClassRoomResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SearchIdleTimeOfaClassRoomResponse", Namespace="http://classroom.example/", Order=0)]
+        public 自习啦.myClassRoomSearch.SearchIdleTimeOfaClassRoomResponseBody Body;
+        
+        public SearchIdleTimeOfaClassRoomResponse() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://classroom.example/")]
+    public partial class SearchIdleTimeOfaClassRoomResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string SearchIdleTimeOfaClassRoomResult;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string UsageStatistics;
+        
+        public SearchIdleTimeOfaClassRoomResponseBody() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class ClassRoomListRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ClassRoomList", Namespace="http://classroom.example/", Order=0)]
+        public 自习啦.myClassRoomSearch.ClassRoomListRequestBody Body;
+        
+        public ClassRoomListRequest() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://classroom.example/")]
+    public partial class ClassRoomListRequestBody {
+        
+        public ClassRoomListRequestBody() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class ClassRoomListResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ClassRoomListResponse", Namespace="http://classroom.example/", Order=0)]
+        public 自习啦.myClassRoomSearch.ClassRoomListResponseBody Body;
+        
+        public ClassRoomListResponse() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://classroom.example/")]
+    public partial class ClassRoomListResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string ClassRoomListResult;
+        
+        public ClassRoomListResponseBody() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetNewAppVersionRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetNewAppVersion", Namespace="http://classroom.example/", Order=0)]
+        public 自习啦.myClassRoomSearch.GetNewAppVersionRequestBody Body;
+        
+        public GetNewAppVersionRequest() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://classroom.example/")]
+    public partial class GetNewAppVersionRequestBody {
+        
+        public GetNewAppVersionRequestBody() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetNewAppVersionResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetNewAppVersionResponse", Namespace="http://classroom.example/", Order=0)]
+        public 自习啦.myClassRoomSearch.GetNewAppVersionResponseBody Body;
+        
+        public GetNewAppVersionResponse() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://classroom.example/")]
+    public partial class GetNewAppVersionResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string GetNewAppVersionResult;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string url;
+        
+        public GetNewAppVersionResponseBody() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class A版权信息Request {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="A版权信息", Namespace="http://classroom.example/", Order=0)]
+        public 自习啦.myClassRoomSearch.A版权信息RequestBody Body;
+        
+        public A版权信息Request() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://classroom.example/")]
+    public partial class A版权信息RequestBody {
+        
+        public A版权信息RequestBody() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class A版权信息Response {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="A版权信息Response", Namespace="http://classroom.example/", Order=0)]
+        public 自习啦.myClassRoomSearch.A版权信息ResponseBody Body;
+        
+        public A版权信息Response() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://classroom.example/")]
+    public partial class A版权信息ResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string A版权信息Result;
+        
+        public A版权信息ResponseBody() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class LDAP_LOGINRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="LDAP_LOGIN", Namespace="http://classroom.example/", Order=0)]
+        public 自习啦.myClassRoomSearch.LDAP_LOGINRequestBody Body;
+        
+        public LDAP_LOGINRequest() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://classroom.example/")]
+    public partial class LDAP_LOGINRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string id;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string pwd;
+        
+        public LDAP_LOGINRequestBody() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class LDAP_LOGINResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="LDAP_LOGINResponse", Namespace="http://classroom.example/", Order=0)]
+        public 自习啦.myClassRoomSearch.LDAP_LOGINResponseBody Body;
+        
+        public LDAP_LOGINResponse() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://classroom.example/")]
+    public partial class LDAP_LOGINResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string LDAP_LOGINResult;
+        
+        public LDAP_LOGINResponseBody() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class LDAP_LOGOUTRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="LDAP_LOGOUT", Namespace="http://classroom.example/", Order=0)]
+        public 自习啦.myClassRoomSearch.LDAP_LOGOUTRequestBody Body;
+        
+        public LDAP_LOGOUTRequest() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://classroom.example/")]
+    public partial class LDAP_LOGOUTRequestBody {
+        
+        public LDAP_LOGOUTRequestBody() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class LDAP_LOGOUTResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="LDAP_LOGOUTResponse", Namespace="http://classroom.example/", Order=0)]
+        public 自习啦.myClassRoomSearch.LDAP_LOGOUTResponseBody Body;
+        
+        public LDAP_LOGOUTResponse() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://classroom.example/")]
+    public partial class LDAP_LOGOUTResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string LDAP_LOGOUTResult;
+        
+        public LDAP_LOGOUTResponseBody() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class LDAP_RunningTestRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="LDAP_RunningTest", Namespace="http://classroom.example/", Order=0)]
+        public 自习啦.myClassRoomSearch.LDAP_RunningTestRequestBody Body;
+        
+        public LDAP_RunningTestRequest() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://classroom.example/")]
+    public partial class LDAP_RunningTestRequestBody {
+        
+        public LDAP_RunningTestRequestBody() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class LDAP_RunningTestResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="LDAP_RunningTestResponse", Namespace="http://classroom.example/", Order=0)]
+        public 自习啦.myClassRoomSearch.LDAP_RunningTestResponseBody Body;
+        
+        public LDAP_RunningTestResponse() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://classroom.example/")]
+    public partial class LDAP_RunningTestResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string LDAP_RunningTestResult;
+        
+        public LDAP_RunningTestResponseBody() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetNumberOfSearchCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetNumberOfSearchCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class SearchUnusedClassRoomNameCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public SearchUnusedClassRoomNameCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class SearchUsingClassRoomNameCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public SearchUsingClassRoomNameCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class SearchIdleTimeOfaClassRoomCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public SearchIdleTimeOfaClassRoomCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class ClassRoomListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public ClassRoomListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetNewAppVersionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetNewAppVersionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class A版权信息CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public A版权信息CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class LDAP_LOGINCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public LDAP_LOGINCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class LDAP_LOGOUTCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public LDAP_LOGOUTCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class LDAP_RunningTestCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public LDAP_RunningTestCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public class ClassroomSerchSoapClient : System.ServiceModel.ClientBase<ClassroomSerchSoap>, ClassroomSerchSoap {
