@@ -149,6 +149,7 @@ namespace 自习啦
                 this.textBox1.Text = ((ListBox)sender).SelectedValue.ToString();
                 searchClassButton_Click(sender, e);
                 this.pivot.SelectedItem = this.future;
+                ((ListBox)sender).SelectedItem = null;
             }
         }
         //查询结果恢复

@@ -130,6 +130,10 @@ namespace 自习啦.Tests
             Assert.Equal("东环102", page.Find<TextBox>("textBox1").Text);
             Assert.Same(page.FindName("future"), page.Find<Pivot>("pivot").SelectedItem);
             Phone8.WaitFor(() => page.Items("resultListBox3").Contains("周二 09:40-22:00"));
+            // 再次点同一间教室也查询它
+            page.Do("set textBox1 南堂1", "pivot 0", "select resultListBox 1");
+            Assert.Equal("东环102", page.Find<TextBox>("textBox1").Text);
+            Assert.Same(page.FindName("future"), page.Find<Pivot>("pivot").SelectedItem);
         }
 
         [Fact]
