@@ -61,7 +61,7 @@ namespace 自习啦.Tests
     }
 
     // ClassroomSerch 替身按 timetable.txt 应答；2026-12-14 是周一
-    public class JobTests : IClassFixture<JobTests.ClassroomSerchService>
+    public class MainPageTests : IClassFixture<MainPageTests.ClassroomSerchService>
     {
         public class ClassroomSerchService : IDisposable
         {
